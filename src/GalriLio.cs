@@ -112,6 +112,24 @@ namespace GalriLio
         [System.Runtime.InteropServices.DispId(15)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern bool RescanDevices();
+
+        public virtual extern event _IDVDEngineXEvents_OnWriteStatusEventHandler OnWriteStatus;
+        public virtual extern event _IDVDEngineXEvents_OnTrackFileWarningEventHandler OnTrackFileWarning;
+        public virtual extern event _IDVDEngineXEvents_OnTrackFileStatusEventHandler OnTrackFileStatus;
+        public virtual extern event _IDVDEngineXEvents_OnWriteErrorEventHandler OnWriteError;
+        public virtual extern event _IDVDEngineXEvents_OnFileVerifyStartEventHandler OnFileVerifyStart;
+        public virtual extern event _IDVDEngineXEvents_OnFileVerifyEventHandler OnFileVerify;
+        public virtual extern event _IDVDEngineXEvents_OnFileVerifyCompleteEventHandler OnFileVerifyComplete;
+        public virtual extern event _IDVDEngineXEvents_OnItemAddedEventHandler OnItemAdded;
+        public virtual extern event _IDVDEngineXEvents_OnItemRemovedEventHandler OnItemRemoved;
+        public virtual extern event _IDVDEngineXEvents_OnItemRenamedEventHandler OnItemRenamed;
+        public virtual extern event _IDVDEngineXEvents_OnItemImagePathChangedEventHandler OnItemImagePathChanged;
+        public virtual extern event _IDVDEngineXEvents_OnItemEnumEventHandler OnItemEnum;
+        public virtual extern event _IDVDEngineXEvents_OnItemReplaceFileEventHandler OnItemReplaceFile;
+        public virtual extern event _IDVDEngineXEvents_OnLayoutResetEventHandler OnLayoutReset;
+        public virtual extern event _IDVDEngineXEvents_OnEraseStatusEventHandler OnEraseStatus;
+        public virtual extern event _IDVDEngineXEvents_OnEraseErrorEventHandler OnEraseError;
+        public virtual extern event _IDVDEngineXEvents_OnAVStatusEventHandler OnAVStatus;
     }
 
     /// <summary>

@@ -1,0 +1,6 @@
+namespace GalriLio
+{
+	public enum eAVStatusCodeX
+	{
+	}
+}

@@ -1,0 +1,7 @@
+namespace GalriLio
+{
+	public enum eAudioFileTypeX
+	{
+		aftWAV = 0,
+	}
+}

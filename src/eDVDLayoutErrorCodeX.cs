@@ -1,0 +1,8 @@
+namespace GalriLio
+{
+	public enum eDVDLayoutErrorCodeX
+	{
+		dleNoError = 0,
+		dleMissingVideoTSIFO = 1,
+	}
+}
