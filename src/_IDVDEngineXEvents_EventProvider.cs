@@ -3,6 +3,37 @@ namespace GalriLio {
     
     internal sealed partial class _IDVDEngineXEvents_EventProvider {
         
+        /// <summary>
+        /// Unadvises every sink helper still listed and releases the connection point, under the
+        /// same lock as add and remove; Dispose runs it. A finalizer must not throw, so a failure
+        /// here is dropped.
+        /// </summary>
+        ~_IDVDEngineXEvents_EventProvider() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if ((this.m_ConnectionPoint != null)) {
+                    int cnt = this.m_aEventSinkHelpers.Count;
+                    int index = 0;
+                    if ((0 < cnt)) {
+                        do {
+                            _IDVDEngineXEvents_SinkHelper helper = ((_IDVDEngineXEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            index = (index + 1);
+                        }
+                        while ((index < cnt));
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            catch (System.Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
         event _IDVDEngineXEvents_OnWriteStatusEventHandler _IDVDEngineXEvents_Event.OnWriteStatus {
             add {
                 this.add_OnWriteStatus(value);
