@@ -100,7 +100,7 @@ namespace GalriLio.Stubs
 
         public int GetImageSizeBlocks()
         {
-            return this.Files().Sum(Blocks);
+            return this.Files().Sum(file => Blocks(file.Size));
         }
 
         public double GetImageSizeBytes()
@@ -116,7 +116,7 @@ namespace GalriLio.Stubs
         {
             string disc = DiscFile(device);
             List<StandInDataItem> files = this.Files().ToList();
-            return this.Write(files, Blocks, () =>
+            return this.Write(files, file => Blocks(file.Size), () =>
             {
                 this.Build(disc);
                 using (var stream = File.OpenRead(disc))
@@ -135,7 +135,7 @@ namespace GalriLio.Stubs
             return this.Write(new[] { sImageFilePath }, path =>
             {
                 File.Copy(path, DiscFile(device), true);
-                return (int)((new FileInfo(path).Length + BlockSize - 1) / BlockSize);
+                return Blocks(new FileInfo(path).Length);
             }, null);
         }
 
@@ -207,9 +207,9 @@ namespace GalriLio.Stubs
             return Path.Combine(((StandInDevice)device).Folder, DiscFileName);
         }
 
-        private static int Blocks(StandInDataItem file)
+        private static int Blocks(long bytes)
         {
-            return (int)((file.Size + BlockSize - 1) / BlockSize);
+            return (int)((bytes + BlockSize - 1) / BlockSize);
         }
 
         /// <summary>
