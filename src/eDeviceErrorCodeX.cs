@@ -38,7 +38,7 @@ namespace GalriLio
 		devErrorLogOverflow = 395776,
 		devWarning_Generic = 68352,
 		devWarning_TemperatureExceeded = 68353,
-		devWarning_EnclosureDegraded = 68352,
+		devWarning_EnclosureDegraded = 68354,
 		devWriteError_Generic = 199680,
 		devWriteError_RecoveryNeeded = 199687,
 		devWriteError_RecoveryFailed = 199688,
