@@ -44,10 +44,9 @@ namespace GalriLio
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.TypeLibType(
-        (global::System.Int16)(
-            (global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual |
-            global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible |
-            global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)))]
+        global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual |
+        global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible |
+        global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.Guid("651834C2-9B9C-4DA4-B1C7-B47F091B6AE4")]
     public interface DeviceX
     {
@@ -55,10 +54,9 @@ namespace GalriLio
 
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.TypeLibType(
-        (global::System.Int16)(
-            (global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual |
-            global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible |
-            global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)))]
+        global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual |
+        global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible |
+        global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.Guid("ACBF3006-FBCF-4975-8FB2-E07F93898FF6")]
     public interface WriteErrorX
     {
@@ -66,10 +64,9 @@ namespace GalriLio
 
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.TypeLibType(
-        (global::System.Int16)(
-            (global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual |
-            global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible |
-            global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)))]
+        global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual |
+        global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible |
+        global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.Guid("FEF2CBFF-1452-4F6B-9506-43A93C11913E")]
     public interface FileLayoutX
     {
@@ -77,10 +74,9 @@ namespace GalriLio
 
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.TypeLibType(
-        (global::System.Int16)(
-            (global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual |
-            global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible |
-            global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)))]
+        global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual |
+        global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible |
+        global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.Guid("503A04A5-A8FA-4293-B16C-079A3903649F")]
     public interface VolumeInfoX
     {
@@ -88,10 +84,9 @@ namespace GalriLio
 
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.TypeLibType(
-        (global::System.Int16)(
-            (global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual |
-            global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible |
-            global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)))]
+        global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual |
+        global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible |
+        global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.Guid("6D2338AD-B948-47BE-9C0C-CAD219FB34C1")]
     public interface BootOptionsX
     {
@@ -99,10 +94,9 @@ namespace GalriLio
 
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.TypeLibType(
-        (global::System.Int16)(
-            (global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual |
-            global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible |
-            global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)))]
+        global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual |
+        global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible |
+        global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.Guid("4FEF61A7-ED2E-4D79-9B7F-A58505AC1F24")]
     public interface ExtentX
     {
@@ -110,10 +104,9 @@ namespace GalriLio
 
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.TypeLibType(
-        (global::System.Int16)(
-            (global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual |
-            global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible |
-            global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)))]
+        global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual |
+        global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible |
+        global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.Guid("563AD794-C934-4A12-9849-A9A141B72CE8")]
     public interface DynamicDataImageX
     {

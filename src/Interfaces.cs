@@ -7,10 +7,9 @@ namespace GalriLio
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.TypeLibType(
-        (global::System.Int16)(
-            (global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual |
-            global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible |
-            global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)))]
+        global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual |
+        global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible |
+        global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.Guid("5A47309C-6364-44D9-B441-AE98F0BDCFA5")]
     public interface IDVDEngineX
     {
@@ -112,10 +111,9 @@ namespace GalriLio
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.TypeLibType(
-        (global::System.Int16)(
-            (global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual |
-            global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible |
-            global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)))]
+        global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual |
+        global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible |
+        global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.Guid("8A5A6560-9B11-4980-943B-5332A91FC11A")]
     [global::System.Reflection.DefaultMember("GetErrorContextMsg")]
     public interface IDeviceErrorX
@@ -151,10 +149,9 @@ namespace GalriLio
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Reflection.DefaultMember("AudioWriteMode")]
     [global::System.Runtime.InteropServices.TypeLibType(
-        (global::System.Int16)(
-            (global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual |
-            global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible |
-            global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)))]
+        global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual |
+        global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible |
+        global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.Guid("B0190ECA-A831-44BD-9B2E-74000ECA96E2")]
     public interface IAudioCDImageX
     {
@@ -252,10 +249,9 @@ namespace GalriLio
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.TypeLibType(
-        (global::System.Int16)(
-            (global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual |
-            global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible |
-            global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)))]
+        global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual |
+        global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible |
+        global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.Guid("639520A1-3657-493E-8326-C88A8E90B4A9")]
     [global::System.Reflection.DefaultMember("DVDVideoMode")]
     public interface IDataImageX
@@ -399,10 +395,9 @@ namespace GalriLio
 
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.TypeLibType(
-        (global::System.Int16)(
-            (global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual |
-            global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible |
-            global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)))]
+        global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual |
+        global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible |
+        global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.Guid("A232E886-AAA6-4471-98E3-520E09F80D95")]
     public interface IDataItemX
     {
@@ -534,9 +529,8 @@ namespace GalriLio
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.TypeLibType(
-        (global::System.Int16)(
-            (global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual |
-            global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)))]
+        global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual |
+        global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.Guid("BAA78696-42E2-40DD-83E8-B29662CB4D64")]
     public interface IDataVerifyCBX
     {
@@ -598,9 +592,8 @@ namespace GalriLio
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.TypeLibType(
-        (global::System.Int16)(
-            (global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual |
-            global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)))]
+        global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual |
+        global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [global::System.Runtime.InteropServices.Guid("DC24F973-DF48-4149-AAD3-E82A32650EFA")]
     public interface IAudioVideoCBX
     {
