@@ -54,7 +54,7 @@ namespace GalriLio {
             // If this throws, m_ConnectionPoint stays null and no list is created, so the next add
             // simply runs Init again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pLocalCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pLocalCP));
+            this.m_ConnectionPoint = pLocalCP;
             // Created only after a successful lookup, so a non-null list always goes with a
             // non-null connection point.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -81,14 +81,14 @@ namespace GalriLio {
                 // Advise comes before the helper is listed. If it throws, the helper never enters
                 // the list, and no remove will later try to Unadvise a cookie that was never
                 // issued.
-                this.m_ConnectionPoint.Advise(((object)(helper)), out cookie);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 // The cookie is the only way Unadvise can identify this one sink later, so it has
                 // to be stored on the helper that is listed.
                 helper.m_dwCookie = cookie;
                 // Only this one delegate field is set. Every other field of the helper stays null,
                 // so remove methods for other events skip it.
                 helper.m_OnWriteStatusDelegate = h;
-                this.m_aEventSinkHelpers.Add(((object)(helper)));
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally {
                 // Inside finally, so the lock is released even when Init or Advise throws.
@@ -169,10 +169,10 @@ namespace GalriLio {
                 }
                 _IDVDEngineXEvents_SinkHelper helper = new _IDVDEngineXEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(helper)), out cookie);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnTrackFileWarningDelegate = h;
-                this.m_aEventSinkHelpers.Add(((object)(helper)));
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -232,10 +232,10 @@ namespace GalriLio {
                 }
                 _IDVDEngineXEvents_SinkHelper helper = new _IDVDEngineXEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(helper)), out cookie);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnTrackFileStatusDelegate = h;
-                this.m_aEventSinkHelpers.Add(((object)(helper)));
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -295,10 +295,10 @@ namespace GalriLio {
                 }
                 _IDVDEngineXEvents_SinkHelper helper = new _IDVDEngineXEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(helper)), out cookie);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnWriteErrorDelegate = h;
-                this.m_aEventSinkHelpers.Add(((object)(helper)));
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -357,10 +357,10 @@ namespace GalriLio {
                 }
                 _IDVDEngineXEvents_SinkHelper helper = new _IDVDEngineXEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(helper)), out cookie);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnFileVerifyStartDelegate = h;
-                this.m_aEventSinkHelpers.Add(((object)(helper)));
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -420,10 +420,10 @@ namespace GalriLio {
                 }
                 _IDVDEngineXEvents_SinkHelper helper = new _IDVDEngineXEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(helper)), out cookie);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnFileVerifyDelegate = h;
-                this.m_aEventSinkHelpers.Add(((object)(helper)));
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -483,10 +483,10 @@ namespace GalriLio {
                 }
                 _IDVDEngineXEvents_SinkHelper helper = new _IDVDEngineXEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(helper)), out cookie);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnFileVerifyCompleteDelegate = h;
-                this.m_aEventSinkHelpers.Add(((object)(helper)));
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -544,10 +544,10 @@ namespace GalriLio {
                 }
                 _IDVDEngineXEvents_SinkHelper helper = new _IDVDEngineXEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(helper)), out cookie);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnItemAddedDelegate = h;
-                this.m_aEventSinkHelpers.Add(((object)(helper)));
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -606,10 +606,10 @@ namespace GalriLio {
                 }
                 _IDVDEngineXEvents_SinkHelper helper = new _IDVDEngineXEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(helper)), out cookie);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnItemRemovedDelegate = h;
-                this.m_aEventSinkHelpers.Add(((object)(helper)));
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -667,10 +667,10 @@ namespace GalriLio {
                 }
                 _IDVDEngineXEvents_SinkHelper helper = new _IDVDEngineXEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(helper)), out cookie);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnItemRenamedDelegate = h;
-                this.m_aEventSinkHelpers.Add(((object)(helper)));
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -730,10 +730,10 @@ namespace GalriLio {
                 }
                 _IDVDEngineXEvents_SinkHelper helper = new _IDVDEngineXEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(helper)), out cookie);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnItemImagePathChangedDelegate = h;
-                this.m_aEventSinkHelpers.Add(((object)(helper)));
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -792,10 +792,10 @@ namespace GalriLio {
                 }
                 _IDVDEngineXEvents_SinkHelper helper = new _IDVDEngineXEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(helper)), out cookie);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnItemEnumDelegate = h;
-                this.m_aEventSinkHelpers.Add(((object)(helper)));
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -854,10 +854,10 @@ namespace GalriLio {
                 }
                 _IDVDEngineXEvents_SinkHelper helper = new _IDVDEngineXEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(helper)), out cookie);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnItemReplaceFileDelegate = h;
-                this.m_aEventSinkHelpers.Add(((object)(helper)));
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -915,10 +915,10 @@ namespace GalriLio {
                 }
                 _IDVDEngineXEvents_SinkHelper helper = new _IDVDEngineXEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(helper)), out cookie);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnLayoutResetDelegate = h;
-                this.m_aEventSinkHelpers.Add(((object)(helper)));
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -977,10 +977,10 @@ namespace GalriLio {
                 }
                 _IDVDEngineXEvents_SinkHelper helper = new _IDVDEngineXEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(helper)), out cookie);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnEraseStatusDelegate = h;
-                this.m_aEventSinkHelpers.Add(((object)(helper)));
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -1038,10 +1038,10 @@ namespace GalriLio {
                 }
                 _IDVDEngineXEvents_SinkHelper helper = new _IDVDEngineXEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(helper)), out cookie);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnEraseErrorDelegate = h;
-                this.m_aEventSinkHelpers.Add(((object)(helper)));
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
@@ -1100,10 +1100,10 @@ namespace GalriLio {
                 }
                 _IDVDEngineXEvents_SinkHelper helper = new _IDVDEngineXEvents_SinkHelper();
                 int cookie = 0;
-                this.m_ConnectionPoint.Advise(((object)(helper)), out cookie);
+                this.m_ConnectionPoint.Advise(helper, out cookie);
                 helper.m_dwCookie = cookie;
                 helper.m_OnAVStatusDelegate = h;
-                this.m_aEventSinkHelpers.Add(((object)(helper)));
+                this.m_aEventSinkHelpers.Add(helper);
             }
             finally {
                 System.Threading.Monitor.Exit(this);
