@@ -31,29 +31,11 @@ namespace GalriLio {
         /// FindConnectionPoint throw, because a failing HRESULT is turned into an exception.
         /// </summary>
         private void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint pLocalCP = default(System.Runtime.InteropServices.ComTypes.IConnectionPoint);
-            // The source interface id is given as its raw bytes, and the Guid byte-array
-            // constructor requires exactly 16 of them.
-            System.Guid tmp = new System.Guid(new byte[] {
-                        139,
-                        29,
-                        173,
-                        204,
-                        72,
-                        230,
-                        57,
-                        72,
-                        140,
-                        195,
-                        174,
-                        88,
-                        85,
-                        96,
-                        249,
-                        136});
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint pLocalCP;
+            System.Guid eventsInterfaceId = typeof(_IDVDEngineXEvents).GUID;
             // If this throws, m_ConnectionPoint stays null and no list is created, so the next add
             // simply runs Init again.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp, out pLocalCP);
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsInterfaceId, out pLocalCP);
             this.m_ConnectionPoint = pLocalCP;
             // Created only after a successful lookup, so a non-null list always goes with a
             // non-null connection point.
